@@ -1,0 +1,21 @@
+using NorveRa.Model;
+using System.Data;
+
+namespace NorveRa.Interface
+{
+    public interface IImportTrans
+    {
+        /// <summary>
+        /// roleSID is passed alongside param, so the bill list can differ by role.
+        /// </summary>
+        DataTable GetImportTranSet(string param, int roleSID);
+        ImportTransInfo GetImportTrans(int billSID);
+        bool Delete(int billSID);
+        bool Save(ImportTransInfo itInfo);
+
+        /// <summary>
+        /// Takes and returns a ProductInfo to look up the matching SKU.
+        /// </summary>
+        ProductInfo GetSKU(ProductInfo p);
+    }
+}
