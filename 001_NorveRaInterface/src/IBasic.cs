@@ -70,7 +70,7 @@ namespace NorveRa.Interface
         byte[] GetStatVipLevelSet();
         byte[] GetVipLevelSet();
         byte[] GetVipLevelsWithUpgrade();
-        bool VIPLevelSave(mVIPLevel md, out string resultMsg);
+        bool VIPLevelSave(mVIPType md, out string resultMsg);
         bool VIPLevelDelete(int vipLevelSID, int userSID, out string resultMsg);
         bool VIPLevelUpdate(DataTable dtVipDiscount, DataTable dtVipUpgrade,out string resultMsg);
 
@@ -97,12 +97,12 @@ namespace NorveRa.Interface
         bool DBClear(mDBManage md, out string resultMsg);
         bool DBInit(mDBManage md, out string resultMsg);
 
-        bool ProductAddNew(mProduct md, out string resultMsg);
-        bool ProductUpdate(mProduct md, out string resultMsg);
+        bool ProductAddNew(ProductInfo md, out string resultMsg);
+        bool ProductUpdate(ProductInfo md, out string resultMsg);
         bool ProductDelete(int userSID, int productSID, out string resultMsg);
         bool ProductDeleteSKU(int userSID, int productSID, out string resultMsg);
         byte[] GetProductSet();
-        RemoteResult<mProduct> GetProduct(int productSID);
+        RemoteResult<ProductInfo> GetProduct(int productSID);
         byte[] GetSKUsByCategory(int locationSID, mProductCollect mc);
         byte[] GetProductsByCategory(mProductCollect mc);
         byte[] GetSKUSetToLoading(int locationSID, mProductCollect mc);

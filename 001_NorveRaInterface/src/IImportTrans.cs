@@ -9,9 +9,9 @@ namespace NorveRa.Interface
         /// roleSID is passed alongside param, so the bill list can differ by role.
         /// </summary>
         DataTable GetImportTranSet(string param, int roleSID);
-        ImportTransInfo GetImportTrans(int billSID);
+        mImportTrans GetImportTrans(int billSID);
         bool Delete(int billSID);
-        bool Save(ImportTransInfo itInfo);
+        bool Save(mImportTrans itInfo);
 
         /// <summary>
         /// Takes and returns a ProductInfo to look up the matching SKU.

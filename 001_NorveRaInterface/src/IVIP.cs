@@ -27,16 +27,16 @@ namespace NorveRa.Interface
         byte[] GetVIPSet();
 
 
-        bool AddNew(int userSID, mVIP md, out string resultMsg);
-        bool Delete(int userSID, mVIP md, out string resultMsg);
-        bool BatchDelete(int userSID, mVIP md, out string resultMsg);
-        bool Update(mVIP md, out string resultMsg);
+        bool AddNew(int userSID, mVIPInfo md, out string resultMsg);
+        bool Delete(int userSID, mVIPInfo md, out string resultMsg);
+        bool BatchDelete(int userSID, mVIPInfo md, out string resultMsg);
+        bool Update(mVIPInfo md, out string resultMsg);
 
-        RemoteResult<mVIP> GetVIP(int vIPSID);
+        RemoteResult<mVIPInfo> GetVIP(int vIPSID);
 
        string GetMaxVIPCode();
 
-        int GetBatchDeleteCount(mVIP md);
+        int GetBatchDeleteCount(mVIPInfo md);
 
         #region Overall Quries
         byte[] GetVIPTransDetailSet(mVIPTransDetail md);

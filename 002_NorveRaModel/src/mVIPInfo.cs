@@ -6,6 +6,7 @@ namespace NorveRa.Model
    /// Member record. Code, name, address, remark and e-mail swap straight apostrophes for the
    /// typographic right quote on set, so assigning null to any of them throws.
    /// </summary>
+   [Serializable]
    public  class mVIPInfo
     {
        #region Properties

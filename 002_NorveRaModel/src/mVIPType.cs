@@ -6,6 +6,7 @@ namespace NorveRa.Model
   /// Member tier record. Name, code and remark swap straight apostrophes on set and so throw on
   /// null. VIPDiscount and CumulateTotal are stored without range checks.
   /// </summary>
+  [Serializable]
   public  class mVIPType
     {
       #region Properties

@@ -24,12 +24,12 @@ namespace NorveRa.Interface.FZLS
         byte[] GetVIPValueStat(string dateStart, string dateEnd, int locSID, int startIndex, int pageSize, out int count);
 
 
-       mVIP VIPGetByWeiXin(string openId);
-       mVIP VIPGetByVipCode(string vipCode);
-       mVIP VIPGetBySID(int vipSID);
+       mVIPInfo VIPGetByWeiXin(string openId);
+       mVIPInfo VIPGetByVipCode(string vipCode);
+       mVIPInfo VIPGetBySID(int vipSID);
        bool BindWxOpenId(string vIPCode, string wxOpenId);
-       bool Update(mVIP md, out string resultMsg);
-       bool AddNew(int userSID, mVIP md, out string resultMsg);
+       bool Update(mVIPInfo md, out string resultMsg);
+       bool AddNew(int userSID, mVIPInfo md, out string resultMsg);
 
 
        byte[] GetVIPTransStat(int vipSID);

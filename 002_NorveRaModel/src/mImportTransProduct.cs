@@ -1,0 +1,9 @@
+using System;
+
+namespace NorveRa.Model
+{
+    [Serializable]
+    public class mImportTransProduct
+    {
+    }
+}
