@@ -75,12 +75,8 @@ namespace NorveRa.Model
            set { saleTotal = value; }
            get { return saleTotal; }
        }
-       /// <summary>
-       /// Static, so one value is shared by every mVIPInfo in the process. Setting it through any
-       /// instance's code path changes it for all members and all threads at once.
-       /// </summary>
-       static decimal cutPriceTotal;
-       public static decimal CutPriceTotal
+       decimal cutPriceTotal;
+       public decimal CutPriceTotal
        {
            set { cutPriceTotal = value; }
            get { return cutPriceTotal; }

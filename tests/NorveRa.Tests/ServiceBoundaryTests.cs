@@ -54,6 +54,21 @@ namespace NorveRa.Tests
             Assert.Equal("Spring", received.Data.TotalPromotion.PPName);
         }
 
+        [Fact]
+        public void Two_members_keep_their_own_cut_price_totals_across_the_BinaryFormatter()
+        {
+            mVIPInfo first = new mVIPInfo();
+            first.CutPriceTotal = 12.5m;
+            mVIPInfo second = new mVIPInfo();
+            second.CutPriceTotal = 40m;
+
+            List<mVIPInfo> received = (List<mVIPInfo>)RoundTrip(new List<mVIPInfo> { first, second });
+
+            Assert.Equal(12.5m, first.CutPriceTotal);
+            Assert.Equal(12.5m, received[0].CutPriceTotal);
+            Assert.Equal(40m, received[1].CutPriceTotal);
+        }
+
         static void AddRecords(Type type, HashSet<Type> records)
         {
             if (type.IsByRef)
