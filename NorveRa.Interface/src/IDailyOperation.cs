@@ -10,7 +10,7 @@ namespace NorveRa.Interface
     public interface IDailyOperation
     {
         //**********************************进货单*****************************************
-        bool ImportTransSave(mImportTrans md, out NorveRa.Model.ItemInfo item, out string resultMsg);
+        bool ImportTransSave(mImportTrans md, out ItemInfo item, out string resultMsg);
         //更改单据状态
         bool ImportTransDelete(int billSID, int billState, out string resultMsg);
         RemoteResult<mImportTrans> GetImportTrans(int billSID);
@@ -26,7 +26,7 @@ namespace NorveRa.Interface
         byte[] GetStockTransferSet(int startIndex, int pageSize,int subState, System.DateTime dateStart, System.DateTime dateEnd, int locsid,out int count);
         //获取调拨单[mStockTransfer],包含同号商品明细[mList(StockTransferDetail)]集合及金额字段FOB
         RemoteResult<mStockTransfer> GetStockTransfer(mStockTransfer mst);
-        RemoteResult<mStockTransfer> StockTransferSave(mStockTransfer mst, out NorveRa.Model.ItemInfo item);
+        RemoteResult<mStockTransfer> StockTransferSave(mStockTransfer mst, out ItemInfo item);
         RemoteResult<string> StockTransferDelete(mStockTransfer mst);
         RemoteResult<mStockTransfer> StockTransferConfirm(mStockTransfer mst);
 
@@ -35,7 +35,7 @@ namespace NorveRa.Interface
         byte[] GetStockTransSet(string param);
         //保存领用单及其明细
         //若RemoteResult<mStockTrans>.result false 则处理resultMsg;true则处理数据
-        RemoteResult<mStockTrans> StockTransSave(mStockTrans mst, out NorveRa.Model.ItemInfo item);
+        RemoteResult<mStockTrans> StockTransSave(mStockTrans mst, out ItemInfo item);
         //逻辑删除单据——只可删除未提交的单据resultMsg(int state--0:[原数无误]--1:未提交--2:已确认--5:无记录)
         RemoteResult<string> StockTransDelete(mStockTrans mst);
         //获取对象签名检查为合法性,否则无法处理【若确认数量过期,则修改为最新数量及总数量】
@@ -48,7 +48,7 @@ namespace NorveRa.Interface
         byte[] GetStockCheckSet(int startIndex, int pageSize, int billState, System.DateTime dateStart, System.DateTime dateEnd, int locsid, out int count);
         //保存盘点单及其明细
         //若RemoteResult<mStockTrans>.result false 则处理resultMsg;true则处理数据
-        RemoteResult<mStockCheck> StockCheckSave(mStockCheck mst, out NorveRa.Model.ItemInfo item);
+        RemoteResult<mStockCheck> StockCheckSave(mStockCheck mst, out ItemInfo item);
         //逻辑删除单据——只可删除未提交的单据resultMsg(int state--0:[原数无误]--1:未提交--2:已确认--5:无记录)
         RemoteResult<string> StockCheckDelete(mStockCheck mst);
         //获取对象签名检查为合法性,否则无法处理【若确认数量过期,则修改为最新数量及总数量】

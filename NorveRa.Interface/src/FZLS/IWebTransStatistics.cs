@@ -1,5 +1,3 @@
-using NorveRa.Model;
-
 namespace NorveRa.Interface.FZLS
 {
     public interface IWebTransStatistics
